@@ -85,23 +85,24 @@ internal class EventViewerForm : Form
         try
         {
             // Open the System event log
-            var eventLog = new EventLog("System");
+            using (var eventLog = new EventLog("System"))
+            {
+                // Filter for Critical and Fatal events
+                var criticalAndFatalEvents = eventLog.Entries
+                    .Cast<EventLogEntry>()
+                    .Where(entry => entry.EntryType != EventLogEntryType.Information) // Include all types except Information
+                    .Select(entry => new
+                    {
+                        EventID = entry.InstanceId,
+                        Source = entry.Source,
+                        Message = entry.Message,       // Full message
+                        TimeGenerated = entry.TimeGenerated
+                    })
+                    .ToList();
 
-            // Filter for Critical and Fatal events
-            var criticalAndFatalEvents = eventLog.Entries
-                .Cast<EventLogEntry>()
-                .Where(entry => entry.EntryType != EventLogEntryType.Information) // Include all types except Information
-                .Select(entry => new
-                {
-                    EventID = entry.InstanceId,
-                    Source = entry.Source,
-                    Message = entry.Message,       // Full message
-                    TimeGenerated = entry.TimeGenerated
-                })
-                .ToList();
-
-            // Bind the data to the DataGridView
-            dataGridView.DataSource = criticalAndFatalEvents;
+                // Bind the data to the DataGridView
+                dataGridView.DataSource = criticalAndFatalEvents;
+            }
         }
         catch (Exception ex)
         {

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 
 public static class TimeUtils
 {
@@ -8,8 +9,9 @@ public static class TimeUtils
     /// <returns>A TimeSpan representing the system uptime.</returns>
     public static TimeSpan GetSystemUpTime()
     {
-        // Environment.TickCount provides the number of milliseconds since the system was started
-        return TimeSpan.FromMilliseconds((uint)Environment.TickCount);
+        // The 64-bit Stopwatch timestamp counts from system start and, unlike the 32-bit
+        // Environment.TickCount, does not wrap after 49.7 days
+        return TimeSpan.FromSeconds((double)Stopwatch.GetTimestamp() / Stopwatch.Frequency);
     }
 
     /// <summary>

@@ -88,6 +88,10 @@ internal class TopProcessesForm : Form
                     );
                     processDataList.Add(processData);
                 }
+                finally
+                {
+                    process.Dispose();
+                }
             }
         }
         catch (Exception ex)
