@@ -9,16 +9,17 @@ class LargestDirectoriesForm : Form
 {
     private DataGridView dataGridView; // Use a DataGridView for better presentation
     
-    string letter = "";
+    // The selected drive, e.g., "C:\"
+    string drive = "";
 
-    public LargestDirectoriesForm(string _letter)
+    public LargestDirectoriesForm(string drive)
     {
         // Set the application icon
         Icon = ask.welratix.eu.Properties.Resources.Ask_Brirera;
 
-        Text = $"Find largest directories on Drive "+_letter; ;
+        Text = "Find largest directories on Drive " + drive;
 
-        letter = _letter;
+        this.drive = drive;
         // Initialize the DataGridView
         dataGridView = new DataGridView
         {
@@ -78,9 +79,6 @@ class LargestDirectoriesForm : Form
 
     private void LoadLargestDirectories()
     {
-        // Get the selected drive, e.g., "C:\"
-        string drive = letter;
-
         // Receives every directory under the drive that has at least one subdirectory; leaf
         // folders are never added, so a large folder holding only files cannot appear.
         List<DirectoryInfo> largestDirectories = new List<DirectoryInfo>();
