@@ -26,8 +26,7 @@ namespace ask.welratix.eu
             TimeSpan uptime = TimeUtils.GetSystemUpTime();
             // Hours, Minutes and Seconds are the remainders within each day, e.g. "3 days 4 hours
             // 5 minutes 6 seconds".
-            string uptimeText = $"{uptime.Days} days {uptime.Hours} hours {uptime.Minutes} minutes {uptime.Seconds} seconds";
-            this.uptime.Text = uptimeText;
+            this.uptime.Text = $"{uptime.Days} days {uptime.Hours} hours {uptime.Minutes} minutes {uptime.Seconds} seconds";
         }
 
 
